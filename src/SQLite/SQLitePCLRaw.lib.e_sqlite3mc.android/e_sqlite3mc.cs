@@ -1,0 +1,10 @@
+using System.Diagnostics.CodeAnalysis;
+using SQLitePCL;
+
+namespace SQLitePCL.lib {
+    public class embedded {
+        public static void Init ()
+        {
+        }
+    }
+}
